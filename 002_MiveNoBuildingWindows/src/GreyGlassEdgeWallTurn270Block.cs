@@ -1,0 +1,27 @@
+using System;
+using Eco.Gameplay.Blocks;
+using Eco.Gameplay.Minimap;
+using Eco.Gameplay.Modules;
+using Eco.World.Blocks;
+using Eco.World.Physics;
+using Eco.Shared.Math;
+using Eco.Shared.Serialization;
+using MiveNo.Framework.Extentsions;
+
+namespace MiveNo.Building.Windows
+{
+    /// <summary>
+    /// Last grey edge turn rotation variant. It is reached only by rotating the base edge turn
+    /// piece.
+    /// </summary>
+    [Serialized]
+    [Wall, Constructed, Solid, BuildRoomMaterialOption]
+    [BlockTier(2)]
+    public class GreyGlassEdgeWallTurn270Block : NBlock
+    {
+        /// <summary>
+        /// Must be the 270 stock edge turn so the four rotation slots stay complete and ordered.
+        /// </summary>
+        public override Type BaseType { get { return typeof(Mods.TechTree.GlassEdgeWallTurn270Block); } }
+    }
+}

@@ -1,0 +1,26 @@
+using System;
+using Eco.Gameplay.Blocks;
+using Eco.Gameplay.Minimap;
+using Eco.Gameplay.Modules;
+using Eco.World.Blocks;
+using Eco.World.Physics;
+using Eco.Shared.Math;
+using Eco.Shared.Serialization;
+using MiveNo.Framework.Extentsions;
+
+namespace MiveNo.Building.Windows
+{
+    /// <summary>
+    /// Orange edge turn rotation variant in the third slot of the base turn's rotation list.
+    /// </summary>
+    [Serialized]
+    [Wall, Constructed, Solid, BuildRoomMaterialOption]
+    [BlockTier(2)]
+    public class OrangeGlassEdgeWallTurn180Block : NBlock
+    {
+        /// <summary>
+        /// Must be the 180 stock edge turn so the half-turn slot faces correctly.
+        /// </summary>
+        public override Type BaseType { get { return typeof(Mods.TechTree.GlassEdgeWallTurn180Block); } }
+    }
+}

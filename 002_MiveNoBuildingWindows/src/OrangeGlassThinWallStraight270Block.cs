@@ -1,0 +1,27 @@
+using System;
+using Eco.Gameplay.Blocks;
+using Eco.Gameplay.Minimap;
+using Eco.Gameplay.Modules;
+using Eco.World.Blocks;
+using Eco.World.Physics;
+using Eco.Shared.Math;
+using Eco.Shared.Serialization;
+using MiveNo.Framework.Extentsions;
+
+namespace MiveNo.Building.Windows
+{
+    /// <summary>
+    /// Final orange straight wall rotation variant. It is reached only through the base straight's
+    /// rotation list.
+    /// </summary>
+    [Serialized]
+    [Wall, Constructed, Solid, BuildRoomMaterialOption]
+    [BlockTier(2)]
+    public class OrangeGlassThinWallStraight270Block : NBlock
+    {
+        /// <summary>
+        /// Must be the 270 stock straight to complete the four quarter-turn positions.
+        /// </summary>
+        public override Type BaseType { get { return typeof(Mods.TechTree.GlassThinWallStraight270Block); } }
+    }
+}
