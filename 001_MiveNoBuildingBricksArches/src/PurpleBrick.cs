@@ -1,9 +1,9 @@
 namespace MiveNo.Building.Bricks.Arches
 {
-    using Gameplay.Blocks;
-    using Gameplay.Items;
+    using Eco.Gameplay.Blocks;
+    using Eco.Gameplay.Items;
     using Eco.World.Blocks;
-    using Shared.Serialization;
+    using Eco.Shared.Serialization;
     using MiveNo.Building.Arches;
 
     /// <summary>

@@ -17,7 +17,6 @@ namespace MiveNo.Building.Bricks.Arches
     
     using Eco.World;
     using Eco.World.Blocks;
-    using Eco.World.BlocksNamed;
 
     using Eco.Gameplay.Blocks;
     using Eco.Gameplay.Components;

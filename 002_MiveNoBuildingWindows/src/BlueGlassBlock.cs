@@ -30,7 +30,6 @@ namespace MiveNo.Building.Windows
     using Eco.Shared.Networking;
     using Eco.Shared.Items;
     using Eco.Simulation.Types;
-    using Eco.gameplay.Blocks;
     using Eco.World.Blocks;
 
 
@@ -63,6 +62,45 @@ namespace MiveNo.Building.Windows
         /// Returns the shared static array rather than a copy.
         /// </summary>
         public override Type[] BlockTypes => blockTypes;
+    }
+
+    /// <summary>
+    /// The block BlueGlassItem places; it looks like the stock glass block.
+    /// </summary>
+    [Serialized]
+    [Wall]
+    [Constructed]
+    [Solid]
+    [BuildRoomMaterialOption]
+    [BlockTier(2)]
+    public class BlueGlassBlock : NBlock, IRepresentsItem
+    {
+        public Type RepresentedItemType => typeof(BlueGlassItem);
+        public override Type BaseType => typeof(GlassBlock);
+    }
+
+    [Serialized]
+    public class BlueGlassStacked1Block : NBlock
+    {
+        public override Type BaseType => typeof(GlassStacked1Block);
+    }
+
+    [Serialized]
+    public class BlueGlassStacked2Block : NBlock
+    {
+        public override Type BaseType => typeof(GlassStacked2Block);
+    }
+
+    [Serialized]
+    public class BlueGlassStacked3Block : NBlock
+    {
+        public override Type BaseType => typeof(GlassStacked3Block);
+    }
+
+    [Serialized]
+    public class BlueGlassStacked4Block : NBlock
+    {
+        public override Type BaseType => typeof(GlassStacked4Block);
     }
 
 

@@ -22,6 +22,6 @@ namespace MiveNo.Building.Windows
         /// <summary>
         /// Must be the 180 stock edge wall so the half-turn slot faces correctly.
         /// </summary>
-        public override Type BaseType { get { return typeof(Mods.TechTree.GlassEdgeWall180Block); } }
+        public override Type BaseType { get { return typeof(Eco.Mods.TechTree.GlassEdgeWall180Block); } }
     }
 }

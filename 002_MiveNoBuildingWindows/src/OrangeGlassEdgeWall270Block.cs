@@ -21,6 +21,6 @@ namespace MiveNo.Building.Windows
         /// <summary>
         /// Must be the 270 stock edge wall so all four quarter turns are covered.
         /// </summary>
-        public override Type BaseType { get { return typeof(Mods.TechTree.GlassEdgeWall270Block); } }
+        public override Type BaseType { get { return typeof(Eco.Mods.TechTree.GlassEdgeWall270Block); } }
     }
 }

@@ -26,6 +26,6 @@ namespace MiveNo.Building.Windows
         /// <summary>
         /// Unrotated stock edge wall. The orange edge variants point at the rotated stock edges.
         /// </summary>
-        public override Type BaseType { get { return typeof(Mods.TechTree.GlassEdgeWallBlock); } }
+        public override Type BaseType { get { return typeof(Eco.Mods.TechTree.GlassEdgeWallBlock); } }
     }
 }

@@ -21,6 +21,6 @@ namespace MiveNo.Building.Windows
         /// <summary>
         /// Must be the 180 stock edge turn so the half-turn slot faces correctly.
         /// </summary>
-        public override Type BaseType { get { return typeof(Mods.TechTree.GlassEdgeWallTurn180Block); } }
+        public override Type BaseType { get { return typeof(Eco.Mods.TechTree.GlassEdgeWallTurn180Block); } }
     }
 }

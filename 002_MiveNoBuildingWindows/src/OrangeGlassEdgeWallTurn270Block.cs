@@ -21,6 +21,6 @@ namespace MiveNo.Building.Windows
         /// <summary>
         /// Must be the 270 stock edge turn to keep the four rotation slots complete.
         /// </summary>
-        public override Type BaseType { get { return typeof(Mods.TechTree.GlassEdgeWallTurn270Block); } }
+        public override Type BaseType { get { return typeof(Eco.Mods.TechTree.GlassEdgeWallTurn270Block); } }
     }
 }

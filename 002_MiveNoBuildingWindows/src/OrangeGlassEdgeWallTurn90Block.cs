@@ -22,6 +22,6 @@ namespace MiveNo.Building.Windows
         /// <summary>
         /// Must be the 90 stock edge turn so it matches the second rotation slot.
         /// </summary>
-        public override Type BaseType { get { return typeof(Mods.TechTree.GlassEdgeWallTurn90Block); } }
+        public override Type BaseType { get { return typeof(Eco.Mods.TechTree.GlassEdgeWallTurn90Block); } }
     }
 }

@@ -27,6 +27,6 @@ namespace MiveNo.Building.Windows
         /// Unrotated stock edge turn. Each orange turn variant points at the corresponding rotated
         /// stock turn.
         /// </summary>
-        public override Type BaseType { get { return typeof(Mods.TechTree.GlassEdgeWallTurnBlock); } }
+        public override Type BaseType { get { return typeof(Eco.Mods.TechTree.GlassEdgeWallTurnBlock); } }
     }
 }

@@ -31,6 +31,6 @@ namespace MiveNo.Building.Windows
         /// Must copy the stock bottom floor shape. Swapping it with the top shape would mirror the
         /// intended placement.
         /// </summary>
-        public override Type BaseType { get { return typeof(Mods.TechTree.GlassThinFloorBottomBlock); } }
+        public override Type BaseType { get { return typeof(Eco.Mods.TechTree.GlassThinFloorBottomBlock); } }
     }
 }

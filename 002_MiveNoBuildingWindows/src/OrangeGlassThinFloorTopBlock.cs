@@ -31,6 +31,6 @@ namespace MiveNo.Building.Windows
         /// Copies the stock thin top floor shape. It must stay the top variant so it stays distinct
         /// from the bottom piece.
         /// </summary>
-        public override Type BaseType { get { return typeof(Mods.TechTree.GlassThinFloorTopBlock); } }
+        public override Type BaseType { get { return typeof(Eco.Mods.TechTree.GlassThinFloorTopBlock); } }
     }
 }

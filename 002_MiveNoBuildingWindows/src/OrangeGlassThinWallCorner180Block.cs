@@ -21,6 +21,6 @@ namespace MiveNo.Building.Windows
         /// <summary>
         /// Must be the 180 stock corner so the half-turn slot shows the expected facing.
         /// </summary>
-        public override Type BaseType { get { return typeof(Mods.TechTree.GlassThinWallCorner180Block); } }
+        public override Type BaseType { get { return typeof(Eco.Mods.TechTree.GlassThinWallCorner180Block); } }
     }
 }

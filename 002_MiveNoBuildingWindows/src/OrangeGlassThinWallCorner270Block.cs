@@ -21,6 +21,6 @@ namespace MiveNo.Building.Windows
         /// <summary>
         /// Must be the 270 stock corner to complete the quarter-turn sequence.
         /// </summary>
-        public override Type BaseType { get { return typeof(Mods.TechTree.GlassThinWallCorner270Block); } }
+        public override Type BaseType { get { return typeof(Eco.Mods.TechTree.GlassThinWallCorner270Block); } }
     }
 }

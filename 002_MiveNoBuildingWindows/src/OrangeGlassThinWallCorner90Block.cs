@@ -22,6 +22,6 @@ namespace MiveNo.Building.Windows
         /// <summary>
         /// Must be the 90 stock corner so it aligns with its second rotation slot.
         /// </summary>
-        public override Type BaseType { get { return typeof(Mods.TechTree.GlassThinWallCorner90Block); } }
+        public override Type BaseType { get { return typeof(Eco.Mods.TechTree.GlassThinWallCorner90Block); } }
     }
 }

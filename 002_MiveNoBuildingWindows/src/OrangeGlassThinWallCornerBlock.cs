@@ -28,6 +28,6 @@ namespace MiveNo.Building.Windows
         /// Unrotated stock corner. Each orange corner variant points at the matching rotated stock
         /// corner.
         /// </summary>
-        public override Type BaseType { get { return typeof(Mods.TechTree.GlassThinWallCornerBlock); } }
+        public override Type BaseType { get { return typeof(Eco.Mods.TechTree.GlassThinWallCornerBlock); } }
     }
 }

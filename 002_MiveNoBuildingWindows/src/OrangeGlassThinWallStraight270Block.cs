@@ -22,6 +22,6 @@ namespace MiveNo.Building.Windows
         /// <summary>
         /// Must be the 270 stock straight to complete the four quarter-turn positions.
         /// </summary>
-        public override Type BaseType { get { return typeof(Mods.TechTree.GlassThinWallStraight270Block); } }
+        public override Type BaseType { get { return typeof(Eco.Mods.TechTree.GlassThinWallStraight270Block); } }
     }
 }

@@ -22,6 +22,6 @@ namespace MiveNo.Building.Windows
         /// <summary>
         /// Must be the 90 stock straight so this matches the second rotation slot.
         /// </summary>
-        public override Type BaseType { get { return typeof(Mods.TechTree.GlassThinWallStraight90Block); } }
+        public override Type BaseType { get { return typeof(Eco.Mods.TechTree.GlassThinWallStraight90Block); } }
     }
 }

@@ -27,6 +27,6 @@ namespace MiveNo.Building.Windows
         /// Unrotated stock straight wall. Each orange straight variant points at its
         /// correspondingly rotated stock straight.
         /// </summary>
-        public override Type BaseType { get { return typeof(Mods.TechTree.GlassThinWallStraightBlock); } }
+        public override Type BaseType { get { return typeof(Eco.Mods.TechTree.GlassThinWallStraightBlock); } }
     }
 }

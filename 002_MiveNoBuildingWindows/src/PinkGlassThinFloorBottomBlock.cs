@@ -30,6 +30,6 @@ namespace MiveNo.Building.Windows
         /// Must copy the stock bottom floor shape. Using the top shape instead would mirror the
         /// intended placement.
         /// </summary>
-        public override Type BaseType { get { return typeof(Mods.TechTree.GlassThinFloorBottomBlock); } }
+        public override Type BaseType { get { return typeof(Eco.Mods.TechTree.GlassThinFloorBottomBlock); } }
     }
 }

@@ -30,6 +30,6 @@ namespace MiveNo.Building.Windows
         /// <summary>
         /// Must copy the stock top floor shape so it stays distinct from the bottom piece.
         /// </summary>
-        public override Type BaseType { get { return typeof(Mods.TechTree.GlassThinFloorTopBlock); } }
+        public override Type BaseType { get { return typeof(Eco.Mods.TechTree.GlassThinFloorTopBlock); } }
     }
 }

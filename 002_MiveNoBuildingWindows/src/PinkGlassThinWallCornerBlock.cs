@@ -27,6 +27,6 @@ namespace MiveNo.Building.Windows
         /// Unrotated stock corner. The pink corner variants are expected to point at the matching
         /// rotated stock corners.
         /// </summary>
-        public override Type BaseType { get { return typeof(Mods.TechTree.GlassThinWallCornerBlock); } }
+        public override Type BaseType { get { return typeof(Eco.Mods.TechTree.GlassThinWallCornerBlock); } }
     }
 }

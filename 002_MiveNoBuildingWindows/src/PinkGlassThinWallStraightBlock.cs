@@ -27,6 +27,6 @@ namespace MiveNo.Building.Windows
         /// Unrotated stock straight wall. Each pink straight variant points at the matching rotated
         /// stock straight.
         /// </summary>
-        public override Type BaseType { get { return typeof(Mods.TechTree.GlassThinWallStraightBlock); } }
+        public override Type BaseType { get { return typeof(Eco.Mods.TechTree.GlassThinWallStraightBlock); } }
     }
 }
