@@ -30,7 +30,6 @@ namespace MiveNo.Building.Windows
     using Eco.Shared.Networking;
     using Eco.Shared.Items;
     using Eco.Simulation.Types;
-    using Eco.gameplay.Blocks;
     using Eco.World.Blocks;
 
 
@@ -67,6 +66,45 @@ namespace MiveNo.Building.Windows
         /// every Black Glass item.
         /// </summary>
         public override Type[] BlockTypes => blockTypes;
+    }
+
+    /// <summary>
+    /// The block BlackGlassItem places; it looks like the stock glass block.
+    /// </summary>
+    [Serialized]
+    [Wall]
+    [Constructed]
+    [Solid]
+    [BuildRoomMaterialOption]
+    [BlockTier(2)]
+    public class BlackGlassBlock : NBlock, IRepresentsItem
+    {
+        public Type RepresentedItemType => typeof(BlackGlassItem);
+        public override Type BaseType => typeof(GlassBlock);
+    }
+
+    [Serialized]
+    public class BlackGlassStacked1Block : NBlock
+    {
+        public override Type BaseType => typeof(GlassStacked1Block);
+    }
+
+    [Serialized]
+    public class BlackGlassStacked2Block : NBlock
+    {
+        public override Type BaseType => typeof(GlassStacked2Block);
+    }
+
+    [Serialized]
+    public class BlackGlassStacked3Block : NBlock
+    {
+        public override Type BaseType => typeof(GlassStacked3Block);
+    }
+
+    [Serialized]
+    public class BlackGlassStacked4Block : NBlock
+    {
+        public override Type BaseType => typeof(GlassStacked4Block);
     }
 
 

@@ -248,6 +248,42 @@ namespace MiveNo.Building.Windows
     }
 
     /// <summary>
+    /// The block BrownGlassItem places; it looks like the stock glass block.
+    /// </summary>
+    [Serialized]
+    [Solid, Wall, Constructed]
+    [BlockTier(2), BuildRoomMaterialOption]
+    public class BrownGlassBlock : NBlock, IRepresentsItem
+    {
+        public Type RepresentedItemType => typeof(BrownGlassItem);
+        public override Type BaseType => typeof(GlassBlock);
+    }
+
+    [Serialized]
+    public class BrownGlassStacked1Block : NBlock
+    {
+        public override Type BaseType => typeof(GlassStacked1Block);
+    }
+
+    [Serialized]
+    public class BrownGlassStacked2Block : NBlock
+    {
+        public override Type BaseType => typeof(GlassStacked2Block);
+    }
+
+    [Serialized]
+    public class BrownGlassStacked3Block : NBlock
+    {
+        public override Type BaseType => typeof(GlassStacked3Block);
+    }
+
+    [Serialized]
+    public class BrownGlassStacked4Block : NBlock
+    {
+        public override Type BaseType => typeof(GlassStacked4Block);
+    }
+
+    /// <summary>
     /// Thin-floor shapes have no rotations, so they carry IsForm alone and implement
     /// IRepresentsItem so the block maps back to BrownGlassItem.
     /// </summary>

@@ -245,6 +245,42 @@ namespace MiveNo.Building.Windows
     }
 
     /// <summary>
+    /// The block GreenGlassItem places; it looks like the stock glass block.
+    /// </summary>
+    [Serialized]
+    [Solid, Wall, Constructed]
+    [BlockTier(2), BuildRoomMaterialOption]
+    public class GreenGlassBlock : NBlock, IRepresentsItem
+    {
+        public Type RepresentedItemType => typeof(GreenGlassItem);
+        public override Type BaseType => typeof(GlassBlock);
+    }
+
+    [Serialized]
+    public class GreenGlassStacked1Block : NBlock
+    {
+        public override Type BaseType => typeof(GlassStacked1Block);
+    }
+
+    [Serialized]
+    public class GreenGlassStacked2Block : NBlock
+    {
+        public override Type BaseType => typeof(GlassStacked2Block);
+    }
+
+    [Serialized]
+    public class GreenGlassStacked3Block : NBlock
+    {
+        public override Type BaseType => typeof(GlassStacked3Block);
+    }
+
+    [Serialized]
+    public class GreenGlassStacked4Block : NBlock
+    {
+        public override Type BaseType => typeof(GlassStacked4Block);
+    }
+
+    /// <summary>
     /// Thin floors have no rotations; IRepresentsItem lets the block report GreenGlassItem as the
     /// item it comes from.
     /// </summary>

@@ -243,6 +243,42 @@ namespace MiveNo.Building.Windows
     }
 
     /// <summary>
+    /// The block GreyGlassItem places; it looks like the stock glass block.
+    /// </summary>
+    [Serialized]
+    [Solid, Wall, Constructed]
+    [BlockTier(2), BuildRoomMaterialOption]
+    public class GreyGlassBlock : NBlock, IRepresentsItem
+    {
+        public Type RepresentedItemType => typeof(GreyGlassItem);
+        public override Type BaseType => typeof(GlassBlock);
+    }
+
+    [Serialized]
+    public class GreyGlassStacked1Block : NBlock
+    {
+        public override Type BaseType => typeof(GlassStacked1Block);
+    }
+
+    [Serialized]
+    public class GreyGlassStacked2Block : NBlock
+    {
+        public override Type BaseType => typeof(GlassStacked2Block);
+    }
+
+    [Serialized]
+    public class GreyGlassStacked3Block : NBlock
+    {
+        public override Type BaseType => typeof(GlassStacked3Block);
+    }
+
+    [Serialized]
+    public class GreyGlassStacked4Block : NBlock
+    {
+        public override Type BaseType => typeof(GlassStacked4Block);
+    }
+
+    /// <summary>
     /// Thin floors have no rotations; IRepresentsItem maps the block back to GreyGlassItem.
     /// </summary>
     [Serialized]

@@ -11,6 +11,8 @@ using Eco.Shared.Math;
 using Eco.Gameplay.Items.Recipes;
 using Eco.Gameplay.Systems.TextLinks;
 using Eco.Shared.Serialization;
+using Eco.Mods.TechTree;
+using MiveNo.Framework.Extentsions;
 
 namespace MiveNo.Building.Windows
 {
@@ -42,5 +44,42 @@ namespace MiveNo.Building.Windows
         {
             get { return OrangeGlassItem.blockTypes; }
         }
+    }
+
+    /// <summary>
+    /// The block OrangeGlassItem places; it looks like the stock glass block.
+    /// </summary>
+    [Serialized]
+    [Wall, Constructed, Solid]
+    [BuildRoomMaterialOption]
+    [BlockTier(2)]
+    public class OrangeGlassBlock : NBlock, IRepresentsItem
+    {
+        public Type RepresentedItemType => typeof(OrangeGlassItem);
+        public override Type BaseType => typeof(GlassBlock);
+    }
+
+    [Serialized]
+    public class OrangeGlassStacked1Block : NBlock
+    {
+        public override Type BaseType => typeof(GlassStacked1Block);
+    }
+
+    [Serialized]
+    public class OrangeGlassStacked2Block : NBlock
+    {
+        public override Type BaseType => typeof(GlassStacked2Block);
+    }
+
+    [Serialized]
+    public class OrangeGlassStacked3Block : NBlock
+    {
+        public override Type BaseType => typeof(GlassStacked3Block);
+    }
+
+    [Serialized]
+    public class OrangeGlassStacked4Block : NBlock
+    {
+        public override Type BaseType => typeof(GlassStacked4Block);
     }
 }

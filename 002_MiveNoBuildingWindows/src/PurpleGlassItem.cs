@@ -2,6 +2,10 @@ using System;
 using Eco.Gameplay.Items;
 using Eco.Shared.Localization;
 using Eco.Shared.Serialization;
+using Eco.Gameplay.Blocks;
+using Eco.Mods.TechTree;
+using Eco.World.Blocks;
+using MiveNo.Framework.Extentsions;
 
 namespace MiveNo.Building.Windows
 {
@@ -33,5 +37,42 @@ namespace MiveNo.Building.Windows
             typeof(PurpleGlassStacked3Block),
             typeof(PurpleGlassStacked4Block)
         };
+    }
+
+    /// <summary>
+    /// The block PurpleGlassItem places; it looks like the stock glass block.
+    /// </summary>
+    [Serialized]
+    [Wall, Constructed, Solid]
+    [BuildRoomMaterialOption]
+    [BlockTier(2)]
+    public class PurpleGlassBlock : NBlock, IRepresentsItem
+    {
+        public Type RepresentedItemType => typeof(PurpleGlassItem);
+        public override Type BaseType => typeof(GlassBlock);
+    }
+
+    [Serialized]
+    public class PurpleGlassStacked1Block : NBlock
+    {
+        public override Type BaseType => typeof(GlassStacked1Block);
+    }
+
+    [Serialized]
+    public class PurpleGlassStacked2Block : NBlock
+    {
+        public override Type BaseType => typeof(GlassStacked2Block);
+    }
+
+    [Serialized]
+    public class PurpleGlassStacked3Block : NBlock
+    {
+        public override Type BaseType => typeof(GlassStacked3Block);
+    }
+
+    [Serialized]
+    public class PurpleGlassStacked4Block : NBlock
+    {
+        public override Type BaseType => typeof(GlassStacked4Block);
     }
 }

@@ -132,6 +132,29 @@ namespace MiveNo.Building.Windows
     }
 
     /// <summary>
+    /// The block WhiteGlassItem places; it looks like the stock glass block.
+    /// </summary>
+    [Serialized]
+    [Wall]
+    [Constructed]
+    [Solid]
+    [BuildRoomMaterialOption]
+    [BlockTier(2)]
+    public class WhiteGlassBlock : NBlock, IRepresentsItem { public Type RepresentedItemType { get { return typeof(WhiteGlassItem); } } public override Type BaseType => typeof(GlassBlock); }
+
+    [Serialized]
+    public class WhiteGlassStacked1Block : NBlock { public override Type BaseType => typeof(GlassStacked1Block); }
+
+    [Serialized]
+    public class WhiteGlassStacked2Block : NBlock { public override Type BaseType => typeof(GlassStacked2Block); }
+
+    [Serialized]
+    public class WhiteGlassStacked3Block : NBlock { public override Type BaseType => typeof(GlassStacked3Block); }
+
+    [Serialized]
+    public class WhiteGlassStacked4Block : NBlock { public override Type BaseType => typeof(GlassStacked4Block); }
+
+    /// <summary>
     /// Thin floors have no rotated variants, so only a top and a bottom piece are declared.
     /// </summary>
     [Serialized]
@@ -333,6 +356,29 @@ namespace MiveNo.Building.Windows
         public override Type[] BlockTypes => blockTypes;
 
     }
+
+    /// <summary>
+    /// The block YellowGlassItem places; it looks like the stock glass block.
+    /// </summary>
+    [Serialized]
+    [Wall]
+    [Constructed]
+    [Solid]
+    [BuildRoomMaterialOption]
+    [BlockTier(2)]
+    public class YellowGlassBlock : NBlock, IRepresentsItem { public Type RepresentedItemType { get { return typeof(YellowGlassItem); } } public override Type BaseType => typeof(GlassBlock); }
+
+    [Serialized]
+    public class YellowGlassStacked1Block : NBlock { public override Type BaseType => typeof(GlassStacked1Block); }
+
+    [Serialized]
+    public class YellowGlassStacked2Block : NBlock { public override Type BaseType => typeof(GlassStacked2Block); }
+
+    [Serialized]
+    public class YellowGlassStacked3Block : NBlock { public override Type BaseType => typeof(GlassStacked3Block); }
+
+    [Serialized]
+    public class YellowGlassStacked4Block : NBlock { public override Type BaseType => typeof(GlassStacked4Block); }
 
     [Serialized]
     [Wall]

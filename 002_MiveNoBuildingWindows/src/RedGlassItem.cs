@@ -2,6 +2,10 @@ using System;
 using Eco.Gameplay.Items;
 using Eco.Shared.Localization;
 using Eco.Shared.Serialization;
+using Eco.Gameplay.Blocks;
+using Eco.Mods.TechTree;
+using Eco.World.Blocks;
+using MiveNo.Framework.Extentsions;
 
 namespace MiveNo.Building.Windows
 {
@@ -32,5 +36,42 @@ namespace MiveNo.Building.Windows
             typeof(RedGlassStacked3Block),
             typeof(RedGlassStacked4Block)
         };
+    }
+
+    /// <summary>
+    /// The block RedGlassItem places; it looks like the stock glass block.
+    /// </summary>
+    [Serialized]
+    [Wall, Constructed, Solid]
+    [BuildRoomMaterialOption]
+    [BlockTier(2)]
+    public class RedGlassBlock : NBlock, IRepresentsItem
+    {
+        public Type RepresentedItemType => typeof(RedGlassItem);
+        public override Type BaseType => typeof(GlassBlock);
+    }
+
+    [Serialized]
+    public class RedGlassStacked1Block : NBlock
+    {
+        public override Type BaseType => typeof(GlassStacked1Block);
+    }
+
+    [Serialized]
+    public class RedGlassStacked2Block : NBlock
+    {
+        public override Type BaseType => typeof(GlassStacked2Block);
+    }
+
+    [Serialized]
+    public class RedGlassStacked3Block : NBlock
+    {
+        public override Type BaseType => typeof(GlassStacked3Block);
+    }
+
+    [Serialized]
+    public class RedGlassStacked4Block : NBlock
+    {
+        public override Type BaseType => typeof(GlassStacked4Block);
     }
 }
