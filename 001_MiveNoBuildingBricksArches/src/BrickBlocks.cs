@@ -42,6 +42,19 @@ namespace MiveNo.Building.Bricks.Arches
 
     [Serialized, Solid, Wall, BuildRoomMaterialOption, Constructed]
     [BlockTier(2)]
+    [RotatedVariants(new[] { typeof(InnerCornerBaseBlueBrickBlock), typeof(InnerCornerBaseBlueBrick90Block), typeof(InnerCornerBaseBlueBrick180Block), typeof(InnerCornerBaseBlueBrick270Block) })]
+    [IsForm(typeof(InnerCornerBaseFormType), typeof(BlueBrickItem))]
+    public class InnerCornerBaseBlueBrickBlock : Block, IRepresentsItem
+    {
+        public Type RepresentedItemType => typeof(BlueBrickItem);
+    }
+
+    [Serialized, Solid, Wall, BuildRoomMaterialOption, Constructed]
+    [BlockTier(2)]
+    public class InnerCornerBaseBlueBrick90Block : Block { }
+
+    [Serialized, Solid, Wall, BuildRoomMaterialOption, Constructed]
+    [BlockTier(2)]
     public class InnerCornerBaseBlueBrick180Block : Block { }
 
     [Serialized, Solid, Wall, BuildRoomMaterialOption, Constructed]

@@ -241,4 +241,10 @@ namespace MiveNo.Building.Bricks.Arches
     /// </summary>
     [Serialized, Wall, Constructed, Solid, BuildRoomMaterialOption, BlockTier(2)]
     public class SingleArchRoofBlueBrick90Block : Block { }
+
+    [Serialized, Wall, Constructed, Solid, BuildRoomMaterialOption, BlockTier(2)]
+    public class SingleArchRoofBlueBrick180Block : Block { }
+
+    [Serialized, Wall, Constructed, Solid, BuildRoomMaterialOption, BlockTier(2)]
+    public class SingleArchRoofBlueBrick270Block : Block { }
 }

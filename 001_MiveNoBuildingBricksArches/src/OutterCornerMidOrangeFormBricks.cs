@@ -651,5 +651,15 @@ namespace MiveNo.Building.Bricks.Arches
         }
     }
 
+    [Serialized]
+    [Wall, Constructed, Solid, BuildRoomMaterialOption]
+    [BlockTier(2)]
+    public class TopMidPinkBrick270Block : Block
+    {
+        public TopMidPinkBrick270Block()
+        {
+        }
+    }
+
 
 }

@@ -1,9 +1,9 @@
 namespace MiveNo.Building.Bricks.Arches
 {
-    using Gameplay.Blocks;
-    using Gameplay.Items;
+    using Eco.Gameplay.Blocks;
+    using Eco.Gameplay.Items;
     using Eco.World.Blocks;
-    using Shared.Serialization;
+    using Eco.Shared.Serialization;
     using MiveNo.Building.Arches;
 
     /// <summary>
@@ -135,4 +135,12 @@ namespace MiveNo.Building.Bricks.Arches
     Wall, Constructed, Solid, BuildRoomMaterialOption,
     BlockTier(2)]
     public class BaseLeftRedBrick90Block : Eco.World.Blocks.Block {}
+    [Serialized,
+    Wall, Constructed, Solid, BuildRoomMaterialOption,
+    BlockTier(2)]
+    public class BaseLeftRedBrick180Block : Eco.World.Blocks.Block {}
+    [Serialized,
+    Wall, Constructed, Solid, BuildRoomMaterialOption,
+    BlockTier(2)]
+    public class BaseLeftRedBrick270Block : Eco.World.Blocks.Block {}
 }

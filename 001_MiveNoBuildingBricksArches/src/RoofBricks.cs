@@ -17,7 +17,6 @@ namespace MiveNo.Building.Bricks.Arches
     
     using Eco.World;
     using Eco.World.Blocks;
-    using Eco.World.BlocksNamed;
 
     using Eco.Gameplay.Blocks;
     using Eco.Gameplay.Components;
@@ -41,6 +40,14 @@ namespace MiveNo.Building.Bricks.Arches
     using MiveNo.Building;
     using MiveNo.Building.Bricks;
     using MiveNo.Building.Arches;
+
+    [Serialized]
+    [Wall, Constructed, Solid, BuildRoomMaterialOption, BlockTier(2)]
+    [IsFormAttribute(typeof(RoofLeftFormType), typeof(GreenBrickItem))]
+    [RotatedVariants(typeof(RoofLeftGreenBrickBlock), typeof(RoofLeftGreenBrick90Block), typeof(RoofLeftGreenBrick180Block), typeof(RoofLeftGreenBrick270Block)) ]
+    public class RoofLeftGreenBrickBlock : Block, IRepresentsItem {
+        public Type RepresentedItemType { get { return typeof( GreenBrickItem ); } }
+    }
 
     /// <summary>
     /// Rotated variant without its own form or item link. Its attribute list matches the other

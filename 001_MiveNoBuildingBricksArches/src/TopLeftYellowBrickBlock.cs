@@ -24,4 +24,7 @@ namespace MiveNo.Building.Bricks.Arches
 
     [Serialized, Wall, Constructed, Solid, BuildRoomMaterialOption, BlockTier(2)]
     public class TopLeftYellowBrick180Block : Block { }
+
+    [Serialized, Wall, Constructed, Solid, BuildRoomMaterialOption, BlockTier(2)]
+    public class TopLeftYellowBrick270Block : Block { }
 }

@@ -91,4 +91,14 @@ namespace MiveNo.Building.Bricks.Arches
     [Serialized]
     public class MidMidOrangeBrick90Block : Block { }
 
+    [Solid, Wall, BuildRoomMaterialOption, Constructed]
+    [BlockTier(2)]
+    [Serialized]
+    public class MidMidOrangeBrick180Block : Block { }
+
+    [Solid, Wall, BuildRoomMaterialOption, Constructed]
+    [BlockTier(2)]
+    [Serialized]
+    public class MidMidOrangeBrick270Block : Block { }
+
 }

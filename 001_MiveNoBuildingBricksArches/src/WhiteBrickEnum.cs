@@ -17,14 +17,15 @@ namespace MiveNo.Building.Bricks.Arches
     using MiveNo.Building.Bricks;
 
     /// MID LEFT WHITE BRICK 
+    [RotatedVariants(typeof(MidLeftWhiteBrickBlock), typeof(MidLeftWhiteBrick90Block), typeof(MidLeftWhiteBrick180Block), typeof(MidLeftWhiteBrick270Block))]
+    [Serialized, Wall, Constructed, Solid, BuildRoomMaterialOption, BlockTier(2), IsForm(typeof(MidLeftFormType), typeof(WhiteBrickItem))]
+    public class MidLeftWhiteBrickBlock : Block, IRepresentsItem
+    {
+        public Type RepresentedItemType { get { return typeof(WhiteBrickItem); } }
+    }
     [Serialized, Wall, Constructed, Solid, BuildRoomMaterialOption, BlockTier(2)]
     public class MidLeftWhiteBrick90Block : Block
     { }
-    /// <summary>
-    /// Only the 90, 180 and 270 variants of the mid-left piece are declared here; no base type
-    /// carries the RotatedVariants or IsForm attributes for them, so this group is not tied to a
-    /// form or to the white brick item.
-    /// </summary>
     [Serialized, Wall, Constructed, Solid, BuildRoomMaterialOption, BlockTier(2)]
     public class MidLeftWhiteBrick180Block : Block
     { }
