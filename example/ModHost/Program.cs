@@ -14,7 +14,7 @@ namespace ModHost
                 switch (args.FirstOrDefault())
                 {
                     case "items" when args.Length == 1:
-                        foreach (var item in server.ModItems)
+                        foreach (var item in server.Items.Values)
                         {
                             var info = server.Describe(item);
                             Console.WriteLine($"{item.Name}: \"{info.Name}\", \"{info.Description}\", stack {info.MaxStackSize?.ToString() ?? "-"}, "

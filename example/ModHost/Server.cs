@@ -17,13 +17,12 @@ namespace ModHost
 
     public class Server
     {
-        public static readonly string[] Mods = { "MiveNoBuildingBricksArches", "MiveNoBuildingWindows" };
+        private static readonly string[] Mods = { "MiveNoBuildingBricksArches", "MiveNoBuildingWindows" };
 
         public Server()
         {
             var modTypes = Mods.SelectMany(mod => Assembly.Load(mod).GetTypes()).Where(t => !t.IsAbstract).ToList();
             var types = modTypes.Concat(typeof(Block).Assembly.GetTypes().Where(t => !t.IsAbstract)).ToList();
-            ModItems = modTypes.Where(t => typeof(Item).IsAssignableFrom(t)).ToList();
             Items = types.Where(t => typeof(Item).IsAssignableFrom(t)).ToDictionary(t => t.Name);
             Blocks = types.Where(t => typeof(Block).IsAssignableFrom(t)).ToDictionary(t => t.Name);
             Forms = types.Where(t => typeof(FormType).IsAssignableFrom(t)).ToDictionary(t => t.Name.Replace("FormType", ""));
@@ -32,7 +31,6 @@ namespace ModHost
                 .ToList();
         }
 
-        public IReadOnlyList<Type> ModItems { get; }
         public IReadOnlyDictionary<string, Type> Items { get; }
         public IReadOnlyDictionary<string, Type> Blocks { get; }
         public IReadOnlyDictionary<string, Type> Forms { get; }

@@ -13,9 +13,9 @@ namespace Eco.Shared.Localization
     /// <summary>A text shown to players.</summary>
     public readonly struct LocString
     {
-        public LocString(string text) { Text = text; }
-        public string Text { get; }
-        public override string ToString() => Text ?? string.Empty;
+        private readonly string text;
+        public LocString(string text) { this.text = text; }
+        public override string ToString() => text ?? string.Empty;
     }
 
     /// <summary>Registers a text for translation; the stand-in keeps it as it is.</summary>
