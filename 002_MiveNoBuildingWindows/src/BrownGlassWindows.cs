@@ -233,7 +233,7 @@ namespace MiveNo.Building.Windows
     {
         /// <summary>
         /// These four types are the block types the item places when stacked. They and
-        /// BrownGlassBlock are declared elsewhere; removing one leaves an unresolved type.
+        /// BrownGlassBlock are declared below; removing one leaves an unresolved type.
         /// </summary>
         private static Type[] blockTypes = new Type[] 
         { 

@@ -227,7 +227,7 @@ namespace MiveNo.Building.Windows
     public class GreyGlassItem : BlockItem<GreyGlassBlock>
     {
         /// <summary>
-        /// Stacked block types used when the item is placed in piles; they are declared elsewhere
+        /// Stacked block types used when the item is placed in piles; they are declared below
         /// under these exact names.
         /// </summary>
         private static Type[] blockTypes = new Type[] 
