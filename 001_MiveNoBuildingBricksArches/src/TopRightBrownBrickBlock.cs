@@ -25,7 +25,6 @@ namespace MiveNo.Building.Bricks.Arches
     using Eco.Shared.Utils;
     using Eco.Shared.View;
     using Eco.Shared.Items;
-    using Eco.Shared.Math;
     using Eco.Simulation.Types;
     using Eco.World;
     using Eco.World.Blocks;
