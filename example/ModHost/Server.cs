@@ -21,8 +21,8 @@ namespace ModHost
 
         public Server()
         {
-            var modTypes = Mods.SelectMany(mod => Assembly.Load(mod).GetTypes()).Where(t => !t.IsAbstract).ToList();
-            var types = modTypes.Concat(typeof(Block).Assembly.GetTypes().Where(t => !t.IsAbstract)).ToList();
+            var types = Mods.SelectMany(mod => Assembly.Load(mod).GetTypes())
+                .Concat(typeof(Block).Assembly.GetTypes()).Where(t => !t.IsAbstract).ToList();
             Items = types.Where(t => typeof(Item).IsAssignableFrom(t)).ToDictionary(t => t.Name);
             Blocks = types.Where(t => typeof(Block).IsAssignableFrom(t)).ToDictionary(t => t.Name);
             Forms = types.Where(t => typeof(FormType).IsAssignableFrom(t)).ToDictionary(t => t.Name.Replace("FormType", ""));
@@ -69,10 +69,8 @@ namespace ModHost
         {
             var item = Item(itemName);
             var form = Form(formName);
-            var blocks = Registrations.Where(r => r.Item == item && r.Form == form).Select(r => r.Block).ToList();
-            if (blocks.Count == 0)
-                throw new ArgumentException($"{itemName} is not registered for the form {formName}");
-            return blocks.Single();
+            return Registrations.Where(r => r.Item == item && r.Form == form).Select(r => r.Block).SingleOrDefault()
+                ?? throw new ArgumentException($"{itemName} is not registered for the form {formName}");
         }
 
         /// <summary>The blocks a piece turns through, its RotatedVariants list; a piece with none stays as it is.</summary>
